@@ -1,0 +1,163 @@
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+using TMS.Class.MaftooxCalendar.MaftooxPersianCalendar;
+using MahdKodak_version1.Properties;
+
+namespace MahdKodak_version1
+{
+    public partial class Main : Form
+    {
+ 
+        private DateWork prd = new DateWork();
+        private TimeWork prdTime = new TimeWork();
+        
+        public Main()
+        {
+            InitializeComponent();
+        }
+
+        private void Main_Load(object sender, EventArgs e)
+        {
+          
+        }
+
+
+        private void lblOptios_Click(object sender, EventArgs e)
+        {
+        }
+
+        /// <summary>
+        /// Each item's MouseMove bolds its own label and shows its description in lblToop.
+        /// </summary>
+        private void lblOptios_MouseMove(object sender, MouseEventArgs e)
+        {
+            lblOptios.Font = new System.Drawing.Font(lblOptios.Font, FontStyle.Bold);
+            lblToop.Text = "تنظیمات برنامه";
+        }
+
+        /// <summary>
+        /// Labels receive their own mouse moves, so this fires only once the pointer is over the
+        /// form itself. It returns every menu label to regular and restores the default hover text,
+        /// so any new menu label must be added here too.
+        /// </summary>
+        private void Main_MouseMove(object sender, MouseEventArgs e)
+        {
+            lblOptios.Font = new System.Drawing.Font(lblOptios.Font, FontStyle.Regular);
+            lblAbout.Font = new System.Drawing.Font(lblAbout.Font, FontStyle.Regular);
+            lblmembernew.Font = new System.Drawing.Font(lblmembernew.Font, FontStyle.Regular);
+            lblListofmember.Font = new System.Drawing.Font(lblListofmember.Font, FontStyle.Regular);
+            lblshahrie.Font = new System.Drawing.Font(lblshahrie.Font, FontStyle.Regular);
+            lbllistshahrie.Font = new System.Drawing.Font(lbllistshahrie.Font, FontStyle.Regular);
+            lblmagh.Font = new System.Drawing.Font(lblmagh.Font, FontStyle.Regular);
+            lbllistmagh.Font = new System.Drawing.Font(lbllistmagh.Font, FontStyle.Regular);
+            lblToop.Text = "نرم افزار مدیریت مهد کودک";
+        }
+
+        private void lblAbout_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void lblAbout_MouseMove(object sender, MouseEventArgs e)
+        {
+            lblAbout.Font = new System.Drawing.Font(lblAbout.Font, FontStyle.Bold);
+            lblToop.Text = "درباره ما";
+        }
+
+        /// <summary>
+        /// Wired to lblListofmember's Click. ShowDialog blocks the menu until the list closes, and
+        /// each click creates a new form.
+        /// </summary>
+        private void label1_Click(object sender, EventArgs e)
+        {
+            ListOfMember ob = new ListOfMember();
+            ob.ShowDialog();
+        }
+
+        private void lblmembernew_MouseMove(object sender, MouseEventArgs e)
+        {
+            lblmembernew.Font = new System.Drawing.Font(lblmembernew.Font, FontStyle.Bold);
+            lblToop.Text = "ثبت کودک جدید";
+        }
+
+        private void lblListofmember_MouseMove(object sender, MouseEventArgs e)
+        {
+            lblListofmember.Font = new System.Drawing.Font(lblListofmember.Font, FontStyle.Bold);
+            lblToop.Text = "لیست کودک های ثبت شده";
+        }
+
+        private void lblshahrie_MouseMove(object sender, MouseEventArgs e)
+        {
+            lblshahrie.Font = new System.Drawing.Font(lblshahrie.Font, FontStyle.Bold);
+            lblToop.Text = "ثبت شهریه جدید";
+        }
+
+        private void lbllistshahrie_MouseMove(object sender, MouseEventArgs e)
+        {
+            lbllistshahrie.Font = new System.Drawing.Font(lbllistshahrie.Font, FontStyle.Bold);
+            lblToop.Text = "لیست شهریه های ثبت شده";
+        }
+
+        /// <summary>
+        /// Wired to lblmagh's MouseMove.
+        /// </summary>
+        private void lbltellbook_MouseMove(object sender, MouseEventArgs e)
+        {
+            lblmagh.Font = new System.Drawing.Font(lblmagh.Font, FontStyle.Bold);
+            lblToop.Text = "ثبت مقطع جدید";
+        }
+
+        /// <summary>
+        /// Wired to lbllistmagh's MouseMove.
+        /// </summary>
+        private void lblbackup_MouseMove(object sender, MouseEventArgs e)
+        {
+            lbllistmagh.Font = new System.Drawing.Font(lbllistmagh.Font, FontStyle.Bold);
+            lblToop.Text = "لیست مقطع های ثبت شده";
+        }
+
+        private void lblmembernew_Click(object sender, EventArgs e)
+        {
+            frmMemberNew f = new frmMemberNew();
+            f.ShowDialog(); 
+        }
+
+        /// <summary>
+        /// The designer sets a 1 ms interval, so this runs on nearly every pass of the message
+        /// loop. It also keeps running while a modal dialog is open, and both labels are rebuilt
+        /// each tick. prdTime.Upate() comes first so the time read below is current.
+        /// </summary>
+        private void timer1_Tick(object sender, EventArgs e)
+        {
+            prdTime.Upate();
+            lbldata.Text = prd.GetNameDayInMonth() + "   " + prd.GetNumberDayInMonth() + "   " + prd.GetNameMonth() + "  سال  " + prd.GetNumberYear();
+            lblTime.Text = prdTime.GetNumberHour() + ":" + prdTime.GetNumberMinute() + ":" + prdTime.GetNumberSecond();
+        }
+
+        private void lblmagh_Click(object sender, EventArgs e)
+        {
+            frmMagh f = new frmMagh();
+            f.ShowDialog();
+        }
+
+        private void lbllistmagh_Click(object sender, EventArgs e)
+        {
+           ListOfSection f = new ListOfSection();
+            f.ShowDialog();
+        }
+
+        private void lblshahrie_Click(object sender, EventArgs e)
+        {
+            AddSalary f = new AddSalary();
+            f.ShowDialog();
+        }
+
+        private void lbllistshahrie_Click(object sender, EventArgs e)
+        {
+            List_Salary f = new List_Salary();
+            f.ShowDialog();
+        }
+
+        
+    }
+}
