@@ -25,6 +25,8 @@ namespace MahdKodak_version1
 
         private void lblOptios_Click(object sender, EventArgs e)
         {
+            frmOptions f = new frmOptions();
+            f.ShowDialog();
         }
 
         /// <summary>
@@ -56,6 +58,7 @@ namespace MahdKodak_version1
 
         private void lblAbout_Click(object sender, EventArgs e)
         {
+            MessageBox.Show("نرم افزار مدیریت مهد کودک\nنسخه " + typeof(Main).Assembly.GetName().Version, "درباره ما");
         }
 
         private void lblAbout_MouseMove(object sender, MouseEventArgs e)
