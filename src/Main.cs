@@ -23,10 +23,25 @@ namespace MahdKodak_version1
         }
 
 
+        /// <summary>
+        /// Gives a menu label the style only when it lacks it, and disposes the font it replaces
+        /// unless that is the form's own, which the label shows until it is first set.
+        /// </summary>
+        private void SetFontStyle(Label label, FontStyle style)
+        {
+            if (label.Font.Style == style)
+                return;
+            Font old = label.Font;
+            label.Font = new System.Drawing.Font(old, style);
+            if (old != Font)
+                old.Dispose();
+        }
+
         private void lblOptios_Click(object sender, EventArgs e)
         {
             frmOptions f = new frmOptions();
             f.ShowDialog();
+            f.Dispose();
         }
 
         /// <summary>
@@ -34,7 +49,7 @@ namespace MahdKodak_version1
         /// </summary>
         private void lblOptios_MouseMove(object sender, MouseEventArgs e)
         {
-            lblOptios.Font = new System.Drawing.Font(lblOptios.Font, FontStyle.Bold);
+            SetFontStyle(lblOptios, FontStyle.Bold);
             lblToop.Text = "تنظیمات برنامه";
         }
 
@@ -45,14 +60,14 @@ namespace MahdKodak_version1
         /// </summary>
         private void Main_MouseMove(object sender, MouseEventArgs e)
         {
-            lblOptios.Font = new System.Drawing.Font(lblOptios.Font, FontStyle.Regular);
-            lblAbout.Font = new System.Drawing.Font(lblAbout.Font, FontStyle.Regular);
-            lblmembernew.Font = new System.Drawing.Font(lblmembernew.Font, FontStyle.Regular);
-            lblListofmember.Font = new System.Drawing.Font(lblListofmember.Font, FontStyle.Regular);
-            lblshahrie.Font = new System.Drawing.Font(lblshahrie.Font, FontStyle.Regular);
-            lbllistshahrie.Font = new System.Drawing.Font(lbllistshahrie.Font, FontStyle.Regular);
-            lblmagh.Font = new System.Drawing.Font(lblmagh.Font, FontStyle.Regular);
-            lbllistmagh.Font = new System.Drawing.Font(lbllistmagh.Font, FontStyle.Regular);
+            SetFontStyle(lblOptios, FontStyle.Regular);
+            SetFontStyle(lblAbout, FontStyle.Regular);
+            SetFontStyle(lblmembernew, FontStyle.Regular);
+            SetFontStyle(lblListofmember, FontStyle.Regular);
+            SetFontStyle(lblshahrie, FontStyle.Regular);
+            SetFontStyle(lbllistshahrie, FontStyle.Regular);
+            SetFontStyle(lblmagh, FontStyle.Regular);
+            SetFontStyle(lbllistmagh, FontStyle.Regular);
             lblToop.Text = "نرم افزار مدیریت مهد کودک";
         }
 
@@ -63,41 +78,42 @@ namespace MahdKodak_version1
 
         private void lblAbout_MouseMove(object sender, MouseEventArgs e)
         {
-            lblAbout.Font = new System.Drawing.Font(lblAbout.Font, FontStyle.Bold);
+            SetFontStyle(lblAbout, FontStyle.Bold);
             lblToop.Text = "درباره ما";
         }
 
         /// <summary>
         /// Wired to lblListofmember's Click. ShowDialog blocks the menu until the list closes, and
-        /// each click creates a new form.
+        /// each click creates a new form, disposed once it is closed.
         /// </summary>
         private void label1_Click(object sender, EventArgs e)
         {
             ListOfMember ob = new ListOfMember();
             ob.ShowDialog();
+            ob.Dispose();
         }
 
         private void lblmembernew_MouseMove(object sender, MouseEventArgs e)
         {
-            lblmembernew.Font = new System.Drawing.Font(lblmembernew.Font, FontStyle.Bold);
+            SetFontStyle(lblmembernew, FontStyle.Bold);
             lblToop.Text = "ثبت کودک جدید";
         }
 
         private void lblListofmember_MouseMove(object sender, MouseEventArgs e)
         {
-            lblListofmember.Font = new System.Drawing.Font(lblListofmember.Font, FontStyle.Bold);
+            SetFontStyle(lblListofmember, FontStyle.Bold);
             lblToop.Text = "لیست کودک های ثبت شده";
         }
 
         private void lblshahrie_MouseMove(object sender, MouseEventArgs e)
         {
-            lblshahrie.Font = new System.Drawing.Font(lblshahrie.Font, FontStyle.Bold);
+            SetFontStyle(lblshahrie, FontStyle.Bold);
             lblToop.Text = "ثبت شهریه جدید";
         }
 
         private void lbllistshahrie_MouseMove(object sender, MouseEventArgs e)
         {
-            lbllistshahrie.Font = new System.Drawing.Font(lbllistshahrie.Font, FontStyle.Bold);
+            SetFontStyle(lbllistshahrie, FontStyle.Bold);
             lblToop.Text = "لیست شهریه های ثبت شده";
         }
 
@@ -106,7 +122,7 @@ namespace MahdKodak_version1
         /// </summary>
         private void lbltellbook_MouseMove(object sender, MouseEventArgs e)
         {
-            lblmagh.Font = new System.Drawing.Font(lblmagh.Font, FontStyle.Bold);
+            SetFontStyle(lblmagh, FontStyle.Bold);
             lblToop.Text = "ثبت مقطع جدید";
         }
 
@@ -115,7 +131,7 @@ namespace MahdKodak_version1
         /// </summary>
         private void lblbackup_MouseMove(object sender, MouseEventArgs e)
         {
-            lbllistmagh.Font = new System.Drawing.Font(lbllistmagh.Font, FontStyle.Bold);
+            SetFontStyle(lbllistmagh, FontStyle.Bold);
             lblToop.Text = "لیست مقطع های ثبت شده";
         }
 
@@ -123,6 +139,7 @@ namespace MahdKodak_version1
         {
             frmMemberNew f = new frmMemberNew();
             f.ShowDialog(); 
+            f.Dispose();
         }
 
         /// <summary>
@@ -141,24 +158,28 @@ namespace MahdKodak_version1
         {
             frmMagh f = new frmMagh();
             f.ShowDialog();
+            f.Dispose();
         }
 
         private void lbllistmagh_Click(object sender, EventArgs e)
         {
            ListOfSection f = new ListOfSection();
             f.ShowDialog();
+            f.Dispose();
         }
 
         private void lblshahrie_Click(object sender, EventArgs e)
         {
             AddSalary f = new AddSalary();
             f.ShowDialog();
+            f.Dispose();
         }
 
         private void lbllistshahrie_Click(object sender, EventArgs e)
         {
             List_Salary f = new List_Salary();
             f.ShowDialog();
+            f.Dispose();
         }
 
         
