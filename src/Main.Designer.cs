@@ -96,7 +96,7 @@ namespace MahdKodak_version1
             this.lblListofmember.TabIndex = 4;
             this.lblListofmember.Text = "لیست";
             this.lblListofmember.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.lblListofmember.Click += new System.EventHandler(this.label1_Click);
+            this.lblListofmember.Click += new System.EventHandler(this.lblListofmember_Click);
             this.lblListofmember.MouseMove += new System.Windows.Forms.MouseEventHandler(this.lblListofmember_MouseMove);
             // 
             // lblmembernew
@@ -153,7 +153,7 @@ namespace MahdKodak_version1
             this.lbllistmagh.Text = "لیست";
             this.lbllistmagh.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.lbllistmagh.Click += new System.EventHandler(this.lbllistmagh_Click);
-            this.lbllistmagh.MouseMove += new System.Windows.Forms.MouseEventHandler(this.lblbackup_MouseMove);
+            this.lbllistmagh.MouseMove += new System.Windows.Forms.MouseEventHandler(this.lbllistmagh_MouseMove);
             // 
             // lblmagh
             // 
@@ -167,7 +167,7 @@ namespace MahdKodak_version1
             this.lblmagh.Text = "مقطع";
             this.lblmagh.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.lblmagh.Click += new System.EventHandler(this.lblmagh_Click);
-            this.lblmagh.MouseMove += new System.Windows.Forms.MouseEventHandler(this.lbltellbook_MouseMove);
+            this.lblmagh.MouseMove += new System.Windows.Forms.MouseEventHandler(this.lblmagh_MouseMove);
             // 
             // lbldata
             // 

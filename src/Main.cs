@@ -83,10 +83,10 @@ namespace MahdKodak_version1
         }
 
         /// <summary>
-        /// Wired to lblListofmember's Click. ShowDialog blocks the menu until the list closes, and
-        /// each click creates a new form, disposed once it is closed.
+        /// ShowDialog blocks the menu until the list closes, and each click creates a new form,
+        /// disposed once it is closed.
         /// </summary>
-        private void label1_Click(object sender, EventArgs e)
+        private void lblListofmember_Click(object sender, EventArgs e)
         {
             ListOfMember ob = new ListOfMember();
             ob.ShowDialog();
@@ -117,19 +117,13 @@ namespace MahdKodak_version1
             lblToop.Text = "لیست شهریه های ثبت شده";
         }
 
-        /// <summary>
-        /// Wired to lblmagh's MouseMove.
-        /// </summary>
-        private void lbltellbook_MouseMove(object sender, MouseEventArgs e)
+        private void lblmagh_MouseMove(object sender, MouseEventArgs e)
         {
             SetFontStyle(lblmagh, FontStyle.Bold);
             lblToop.Text = "ثبت مقطع جدید";
         }
 
-        /// <summary>
-        /// Wired to lbllistmagh's MouseMove.
-        /// </summary>
-        private void lblbackup_MouseMove(object sender, MouseEventArgs e)
+        private void lbllistmagh_MouseMove(object sender, MouseEventArgs e)
         {
             SetFontStyle(lbllistmagh, FontStyle.Bold);
             lblToop.Text = "لیست مقطع های ثبت شده";
