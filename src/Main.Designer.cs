@@ -30,35 +30,35 @@ namespace MahdKodak_version1
         {
             this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Main));
-            this.lblOptios = new System.Windows.Forms.Label();
+            this.lblOptions = new System.Windows.Forms.Label();
             this.lblAbout = new System.Windows.Forms.Label();
-            this.lblToop = new System.Windows.Forms.Label();
+            this.lblToolTip = new System.Windows.Forms.Label();
             this.lblListofmember = new System.Windows.Forms.Label();
             this.lblmembernew = new System.Windows.Forms.Label();
             this.lbllistshahrie = new System.Windows.Forms.Label();
             this.lblshahrie = new System.Windows.Forms.Label();
             this.lbllistmagh = new System.Windows.Forms.Label();
             this.lblmagh = new System.Windows.Forms.Label();
-            this.lbldata = new System.Windows.Forms.Label();
-            this.lblDaate = new System.Windows.Forms.Label();
+            this.lblDate = new System.Windows.Forms.Label();
+            this.lblDateCaption = new System.Windows.Forms.Label();
             this.lblTime = new System.Windows.Forms.Label();
-            this.lbltiime = new System.Windows.Forms.Label();
+            this.lblTimeCaption = new System.Windows.Forms.Label();
             this.timer1 = new System.Windows.Forms.Timer(this.components);
             this.SuspendLayout();
             // 
-            // lblOptios
+            // lblOptions
             // 
-            this.lblOptios.BackColor = System.Drawing.Color.Transparent;
-            this.lblOptios.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.lblOptios.ForeColor = System.Drawing.SystemColors.WindowText;
-            this.lblOptios.Location = new System.Drawing.Point(146, 58);
-            this.lblOptios.Name = "lblOptios";
-            this.lblOptios.Size = new System.Drawing.Size(62, 13);
-            this.lblOptios.TabIndex = 0;
-            this.lblOptios.Text = "تنظیمات";
-            this.lblOptios.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.lblOptios.Click += new System.EventHandler(this.lblOptios_Click);
-            this.lblOptios.MouseMove += new System.Windows.Forms.MouseEventHandler(this.lblOptios_MouseMove);
+            this.lblOptions.BackColor = System.Drawing.Color.Transparent;
+            this.lblOptions.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.lblOptions.ForeColor = System.Drawing.SystemColors.WindowText;
+            this.lblOptions.Location = new System.Drawing.Point(146, 58);
+            this.lblOptions.Name = "lblOptions";
+            this.lblOptions.Size = new System.Drawing.Size(62, 13);
+            this.lblOptions.TabIndex = 0;
+            this.lblOptions.Text = "تنظیمات";
+            this.lblOptions.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.lblOptions.Click += new System.EventHandler(this.lblOptions_Click);
+            this.lblOptions.MouseMove += new System.Windows.Forms.MouseEventHandler(this.lblOptions_MouseMove);
             // 
             // lblAbout
             // 
@@ -74,16 +74,16 @@ namespace MahdKodak_version1
             this.lblAbout.Click += new System.EventHandler(this.lblAbout_Click);
             this.lblAbout.MouseMove += new System.Windows.Forms.MouseEventHandler(this.lblAbout_MouseMove);
             // 
-            // lblToop
+            // lblToolTip
             // 
-            this.lblToop.BackColor = System.Drawing.Color.Transparent;
-            this.lblToop.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.lblToop.Location = new System.Drawing.Point(16, 470);
-            this.lblToop.Name = "lblToop";
-            this.lblToop.Size = new System.Drawing.Size(382, 13);
-            this.lblToop.TabIndex = 2;
-            this.lblToop.Text = "نرم افزار مدیریت مهد کودک";
-            this.lblToop.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.lblToolTip.BackColor = System.Drawing.Color.Transparent;
+            this.lblToolTip.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.lblToolTip.Location = new System.Drawing.Point(16, 470);
+            this.lblToolTip.Name = "lblToolTip";
+            this.lblToolTip.Size = new System.Drawing.Size(382, 13);
+            this.lblToolTip.TabIndex = 2;
+            this.lblToolTip.Text = "نرم افزار مدیریت مهد کودک";
+            this.lblToolTip.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // lblListofmember
             // 
@@ -169,31 +169,31 @@ namespace MahdKodak_version1
             this.lblmagh.Click += new System.EventHandler(this.lblmagh_Click);
             this.lblmagh.MouseMove += new System.Windows.Forms.MouseEventHandler(this.lblmagh_MouseMove);
             // 
-            // lbldata
+            // lblDate
             // 
-            this.lbldata.BackColor = System.Drawing.Color.Transparent;
-            this.lbldata.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.lbldata.ForeColor = System.Drawing.SystemColors.WindowText;
-            this.lbldata.Location = new System.Drawing.Point(9, 433);
-            this.lbldata.Name = "lbldata";
-            this.lbldata.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
-            this.lbldata.Size = new System.Drawing.Size(151, 13);
-            this.lbldata.TabIndex = 10;
-            this.lbldata.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.lblDate.BackColor = System.Drawing.Color.Transparent;
+            this.lblDate.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.lblDate.ForeColor = System.Drawing.SystemColors.WindowText;
+            this.lblDate.Location = new System.Drawing.Point(9, 433);
+            this.lblDate.Name = "lblDate";
+            this.lblDate.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this.lblDate.Size = new System.Drawing.Size(151, 13);
+            this.lblDate.TabIndex = 10;
+            this.lblDate.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // lblDaate
+            // lblDateCaption
             // 
-            this.lblDaate.AutoSize = true;
-            this.lblDaate.BackColor = System.Drawing.Color.Transparent;
-            this.lblDaate.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.lblDaate.ForeColor = System.Drawing.SystemColors.WindowText;
-            this.lblDaate.Location = new System.Drawing.Point(164, 433);
-            this.lblDaate.Name = "lblDaate";
-            this.lblDaate.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
-            this.lblDaate.Size = new System.Drawing.Size(35, 13);
-            this.lblDaate.TabIndex = 9;
-            this.lblDaate.Text = "تاریخ :";
-            this.lblDaate.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.lblDateCaption.AutoSize = true;
+            this.lblDateCaption.BackColor = System.Drawing.Color.Transparent;
+            this.lblDateCaption.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.lblDateCaption.ForeColor = System.Drawing.SystemColors.WindowText;
+            this.lblDateCaption.Location = new System.Drawing.Point(164, 433);
+            this.lblDateCaption.Name = "lblDateCaption";
+            this.lblDateCaption.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this.lblDateCaption.Size = new System.Drawing.Size(35, 13);
+            this.lblDateCaption.TabIndex = 9;
+            this.lblDateCaption.Text = "تاریخ :";
+            this.lblDateCaption.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // lblTime
             // 
@@ -207,19 +207,19 @@ namespace MahdKodak_version1
             this.lblTime.TabIndex = 12;
             this.lblTime.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // lbltiime
+            // lblTimeCaption
             // 
-            this.lbltiime.AutoSize = true;
-            this.lbltiime.BackColor = System.Drawing.Color.Transparent;
-            this.lbltiime.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.lbltiime.ForeColor = System.Drawing.SystemColors.WindowText;
-            this.lbltiime.Location = new System.Drawing.Point(346, 433);
-            this.lbltiime.Name = "lbltiime";
-            this.lbltiime.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
-            this.lbltiime.Size = new System.Drawing.Size(45, 13);
-            this.lbltiime.TabIndex = 11;
-            this.lbltiime.Text = "ساعت :";
-            this.lbltiime.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.lblTimeCaption.AutoSize = true;
+            this.lblTimeCaption.BackColor = System.Drawing.Color.Transparent;
+            this.lblTimeCaption.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.lblTimeCaption.ForeColor = System.Drawing.SystemColors.WindowText;
+            this.lblTimeCaption.Location = new System.Drawing.Point(346, 433);
+            this.lblTimeCaption.Name = "lblTimeCaption";
+            this.lblTimeCaption.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this.lblTimeCaption.Size = new System.Drawing.Size(45, 13);
+            this.lblTimeCaption.TabIndex = 11;
+            this.lblTimeCaption.Text = "ساعت :";
+            this.lblTimeCaption.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // timer1
             // 
@@ -234,18 +234,18 @@ namespace MahdKodak_version1
             this.BackgroundImage = global::MahdKodak_version1.Properties.Resources.MainJPG;
             this.ClientSize = new System.Drawing.Size(600, 499);
             this.Controls.Add(this.lblTime);
-            this.Controls.Add(this.lbltiime);
-            this.Controls.Add(this.lbldata);
-            this.Controls.Add(this.lblDaate);
+            this.Controls.Add(this.lblTimeCaption);
+            this.Controls.Add(this.lblDate);
+            this.Controls.Add(this.lblDateCaption);
             this.Controls.Add(this.lbllistmagh);
             this.Controls.Add(this.lblmagh);
             this.Controls.Add(this.lbllistshahrie);
             this.Controls.Add(this.lblshahrie);
             this.Controls.Add(this.lblListofmember);
             this.Controls.Add(this.lblmembernew);
-            this.Controls.Add(this.lblToop);
+            this.Controls.Add(this.lblToolTip);
             this.Controls.Add(this.lblAbout);
-            this.Controls.Add(this.lblOptios);
+            this.Controls.Add(this.lblOptions);
             this.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
             this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
@@ -262,19 +262,19 @@ namespace MahdKodak_version1
 
         #endregion
 
-        private System.Windows.Forms.Label lblOptios;
+        private System.Windows.Forms.Label lblOptions;
         private System.Windows.Forms.Label lblAbout;
-        private System.Windows.Forms.Label lblToop;
+        private System.Windows.Forms.Label lblToolTip;
         private System.Windows.Forms.Label lblListofmember;
         private System.Windows.Forms.Label lblmembernew;
         private System.Windows.Forms.Label lbllistshahrie;
         private System.Windows.Forms.Label lblshahrie;
         private System.Windows.Forms.Label lbllistmagh;
         private System.Windows.Forms.Label lblmagh;
-        private System.Windows.Forms.Label lbldata;
-        private System.Windows.Forms.Label lblDaate;
+        private System.Windows.Forms.Label lblDate;
+        private System.Windows.Forms.Label lblDateCaption;
         private System.Windows.Forms.Label lblTime;
-        private System.Windows.Forms.Label lbltiime;
+        private System.Windows.Forms.Label lblTimeCaption;
         private System.Windows.Forms.Timer timer1;
     }
 }

@@ -37,7 +37,7 @@ namespace MahdKodak_version1
                 old.Dispose();
         }
 
-        private void lblOptios_Click(object sender, EventArgs e)
+        private void lblOptions_Click(object sender, EventArgs e)
         {
             frmOptions f = new frmOptions();
             f.ShowDialog();
@@ -45,12 +45,12 @@ namespace MahdKodak_version1
         }
 
         /// <summary>
-        /// Each item's MouseMove bolds its own label and shows its description in lblToop.
+        /// Each item's MouseMove bolds its own label and shows its description in lblToolTip.
         /// </summary>
-        private void lblOptios_MouseMove(object sender, MouseEventArgs e)
+        private void lblOptions_MouseMove(object sender, MouseEventArgs e)
         {
-            SetFontStyle(lblOptios, FontStyle.Bold);
-            lblToop.Text = "تنظیمات برنامه";
+            SetFontStyle(lblOptions, FontStyle.Bold);
+            lblToolTip.Text = "تنظیمات برنامه";
         }
 
         /// <summary>
@@ -60,7 +60,7 @@ namespace MahdKodak_version1
         /// </summary>
         private void Main_MouseMove(object sender, MouseEventArgs e)
         {
-            SetFontStyle(lblOptios, FontStyle.Regular);
+            SetFontStyle(lblOptions, FontStyle.Regular);
             SetFontStyle(lblAbout, FontStyle.Regular);
             SetFontStyle(lblmembernew, FontStyle.Regular);
             SetFontStyle(lblListofmember, FontStyle.Regular);
@@ -68,7 +68,7 @@ namespace MahdKodak_version1
             SetFontStyle(lbllistshahrie, FontStyle.Regular);
             SetFontStyle(lblmagh, FontStyle.Regular);
             SetFontStyle(lbllistmagh, FontStyle.Regular);
-            lblToop.Text = "نرم افزار مدیریت مهد کودک";
+            lblToolTip.Text = "نرم افزار مدیریت مهد کودک";
         }
 
         private void lblAbout_Click(object sender, EventArgs e)
@@ -79,7 +79,7 @@ namespace MahdKodak_version1
         private void lblAbout_MouseMove(object sender, MouseEventArgs e)
         {
             SetFontStyle(lblAbout, FontStyle.Bold);
-            lblToop.Text = "درباره ما";
+            lblToolTip.Text = "درباره ما";
         }
 
         /// <summary>
@@ -96,37 +96,37 @@ namespace MahdKodak_version1
         private void lblmembernew_MouseMove(object sender, MouseEventArgs e)
         {
             SetFontStyle(lblmembernew, FontStyle.Bold);
-            lblToop.Text = "ثبت کودک جدید";
+            lblToolTip.Text = "ثبت کودک جدید";
         }
 
         private void lblListofmember_MouseMove(object sender, MouseEventArgs e)
         {
             SetFontStyle(lblListofmember, FontStyle.Bold);
-            lblToop.Text = "لیست کودک های ثبت شده";
+            lblToolTip.Text = "لیست کودک های ثبت شده";
         }
 
         private void lblshahrie_MouseMove(object sender, MouseEventArgs e)
         {
             SetFontStyle(lblshahrie, FontStyle.Bold);
-            lblToop.Text = "ثبت شهریه جدید";
+            lblToolTip.Text = "ثبت شهریه جدید";
         }
 
         private void lbllistshahrie_MouseMove(object sender, MouseEventArgs e)
         {
             SetFontStyle(lbllistshahrie, FontStyle.Bold);
-            lblToop.Text = "لیست شهریه های ثبت شده";
+            lblToolTip.Text = "لیست شهریه های ثبت شده";
         }
 
         private void lblmagh_MouseMove(object sender, MouseEventArgs e)
         {
             SetFontStyle(lblmagh, FontStyle.Bold);
-            lblToop.Text = "ثبت مقطع جدید";
+            lblToolTip.Text = "ثبت مقطع جدید";
         }
 
         private void lbllistmagh_MouseMove(object sender, MouseEventArgs e)
         {
             SetFontStyle(lbllistmagh, FontStyle.Bold);
-            lblToop.Text = "لیست مقطع های ثبت شده";
+            lblToolTip.Text = "لیست مقطع های ثبت شده";
         }
 
         private void lblmembernew_Click(object sender, EventArgs e)
@@ -144,7 +144,7 @@ namespace MahdKodak_version1
         private void timer1_Tick(object sender, EventArgs e)
         {
             prdTime.Upate();
-            lbldata.Text = prd.GetNameDayInMonth() + "   " + prd.GetNumberDayInMonth() + "   " + prd.GetNameMonth() + "  سال  " + prd.GetNumberYear();
+            lblDate.Text = prd.GetNameDayInMonth() + "   " + prd.GetNumberDayInMonth() + "   " + prd.GetNameMonth() + "  سال  " + prd.GetNumberYear();
             lblTime.Text = prdTime.GetNumberHour() + ":" + prdTime.GetNumberMinute() + ":" + prdTime.GetNumberSecond();
         }
 
